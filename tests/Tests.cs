@@ -1,6 +1,5 @@
 #:package xunit.v3@4.0.3
 #:project ../src/DORDEBEX_WMSServer
-using DORDEBEX_DTO.Outbound;
 using DORDEBEX_OutboundRepository;
 using DORDEBEX_OutboundService;
 using Xunit;
