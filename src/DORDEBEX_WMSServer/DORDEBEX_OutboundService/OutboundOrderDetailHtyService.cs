@@ -1,5 +1,5 @@
 using DORDEBEX_IOutboundRepository;
-using MelriRa;
+using DORDEBEX_IOutboundService;
 
 namespace DORDEBEX_OutboundService
 {

@@ -1,8 +1,8 @@
 using DORDEBEX_Core;
 using DORDEBEX_DTO.Outbound;
 using DORDEBEX_IOutboundRepository;
+using DORDEBEX_IOutboundService;
 using DORDEBEX_Model.Models;
-using MelriRa;
 
 namespace DORDEBEX_OutboundService
 {

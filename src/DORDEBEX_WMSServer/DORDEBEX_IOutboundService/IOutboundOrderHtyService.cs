@@ -2,7 +2,7 @@ using DORDEBEX_Core;
 using DORDEBEX_Core.BaseServices;
 using DORDEBEX_IOutboundRepository;
 using DORDEBEX_Model.Models;
-namespace MelriRa
+namespace DORDEBEX_IOutboundService
 {
     /// <summary>
     /// 出库单历史-service接口

@@ -1,7 +1,7 @@
 using DORDEBEX_Core;
 using DORDEBEX_DTO.Outbound;
 
-namespace MelriRa
+namespace DORDEBEX_IOutboundService
 {
     public interface IOutboundService : IDependency
     {

@@ -6,7 +6,7 @@ using DORDEBEX_DTO.Stock;
 using DORDEBEX_IOutboundRepository;
 using DORDEBEX_Model.Models;
 
-namespace MelriRa
+namespace DORDEBEX_IOutboundService
 {
     /// <summary>
     /// 出库单细-service接口

@@ -4,7 +4,7 @@ using DORDEBEX_DTO.Outbound;
 using DORDEBEX_IOutboundRepository;
 using DORDEBEX_Model.Models;
 
-namespace MelriRa
+namespace DORDEBEX_IOutboundService
 {
     /// <summary>
     /// 出库单-service接口
